@@ -126,10 +126,11 @@ namespace GaldaLor.Manage
                             for(int i=0; i < xmlReader.AttributeCount; i++)
                             {
                                 xmlReader.MoveToAttribute(i);
-                                // MoveToAttribute leaves the reader on an attribute, but
-                                // IsEmptyElement below is still answered for the owning element.
                                 attrs.Add(xmlReader.Name,xmlReader.Value);
                             }
+                            // MoveToAttribute leaves the reader on an attribute, so it goes back
+                            // to the element before IsEmptyElement and Name are read below.
+                            xmlReader.MoveToElement();
                         }
                         // The prefixed Name is passed as both name and qname, so element names
                         // keep any namespace prefix and the namespace URI is dropped.

@@ -36,6 +36,9 @@ namespace GaldaLor.Manage.Tests
             NaElement root = NaXmlParser.ParseXML("<a><b/><c>x</c></a>");
 
             Assert.Equal("<a><b></b><c>x</c></a>", root.ToString());
+            // With attributes the reader sits on the last one, which must not hide that <b/> is empty.
+            root = NaXmlParser.ParseXML("<a><b k=\"v\"/><c>x</c></a>");
+            Assert.Equal("<a><b k=\"v\"></b><c>x</c></a>", root.ToString());
         }
 
         [Fact]
