@@ -1,8 +1,4 @@
 namespace GaldaLor.Manage {
-    using System.Xml.Schema;
-    using System.Xml.Serialization;
-    using System.Net.Security;
-
     /// <summary>
     /// Internal contract for sending an XML request and getting the XML reply.
     /// </summary>
