@@ -53,7 +53,6 @@ namespace GaldaLor.Manage
             // outermost element closes.
             if (RootElem == null)
                 RootElem = CurrentElem;
-            return;
         }
 
         /// <summary>
@@ -101,11 +100,11 @@ namespace GaldaLor.Manage
         /// Builds an element tree from a whole XML string and returns its root, or null when the
         /// input holds no element. Malformed XML surfaces as an XmlException from the reader.
         /// </summary>
-        public static NaElement ParseXML(string xi)
+        public static NaElement ParseXML(string xml)
         {
             NaXmlParser aContentHandler = new NaXmlParser();
 
-            StringReader strReader = new StringReader(xi);
+            StringReader strReader = new StringReader(xml);
             XmlReaderSettings settings = new XmlReaderSettings();
             // Rejecting DTDs keeps entity declarations in a reply from being expanded.
             settings.ProhibitDtd = true;
@@ -116,7 +115,6 @@ namespace GaldaLor.Manage
                 switch (xmlReader.NodeType)
                 {
                     case XmlNodeType.Element:
-                        string uri = xmlReader.NamespaceURI;
                         string name = xmlReader.Name;
                         Hashtable attrs = new Hashtable();
                         if (xmlReader.HasAttributes)
